@@ -114,14 +114,10 @@ namespace PSIEventLogger
             Helper.WriteOutput(contextInfo, e, CLASS_NAME, "OnDeleting");
         }
 
-        /// <summary>
-        /// The event name passed here ends with a trailing space, so any search or match on the
-        /// exact text "OnSetAuthorization" in the log has to allow for it.
-        /// </summary>
         public override void OnSetAuthorization(PSContextInfo contextInfo, ResourceAuthorizationPostEventArgs e)
         {
             base.OnSetAuthorization(contextInfo, e);
-            Helper.WriteOutput(contextInfo, e, CLASS_NAME, "OnSetAuthorization ");
+            Helper.WriteOutput(contextInfo, e, CLASS_NAME, "OnSetAuthorization");
         }
 
         public override void OnSettingAuthorization(PSContextInfo contextInfo, ResourceAuthorizationPreEventArgs e)

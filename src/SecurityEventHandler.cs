@@ -94,24 +94,16 @@ namespace PSIEventLogger
             Helper.WriteOutput(contextInfo, e, CLASS_NAME, "OnGroupUpdating");
         }
 
-        /// <summary>
-        /// The logged name reads "OnOrganizationPermissionsUpdated", not the method name
-        /// OnOrganizationalPermissionsUpdated, so log queries must use the logged spelling.
-        /// </summary>
         public override void OnOrganizationalPermissionsUpdated(PSContextInfo contextInfo, OrganizationalPermissionsPostUpdateEventArgs e)
         {
             base.OnOrganizationalPermissionsUpdated(contextInfo, e);
-            Helper.WriteOutput(contextInfo, e, CLASS_NAME, "OnOrganizationPermissionsUpdated");
+            Helper.WriteOutput(contextInfo, e, CLASS_NAME, "OnOrganizationalPermissionsUpdated");
         }
 
-        /// <summary>
-        /// Uses the same shortened "Organization" spelling as the post event, so the pre and post
-        /// entries still match each other.
-        /// </summary>
         public override void OnOrganizationalPermissionsUpdating(PSContextInfo contextInfo, OrganizationalPermissionsPreUpdateEventArgs e)
         {
             base.OnOrganizationalPermissionsUpdating(contextInfo, e);
-            Helper.WriteOutput(contextInfo, e, CLASS_NAME, "OnOrganizationPermissionsUpdating");
+            Helper.WriteOutput(contextInfo, e, CLASS_NAME, "OnOrganizationalPermissionsUpdating");
         }
 
         /// <summary>

@@ -89,13 +89,13 @@ namespace PSIEventLogger
         }
 
         /// <summary>
-        /// The overridden method is spelled OnStatusSubmiting to match the base receiver, but the
-        /// logged name is "OnStatusSubmitting", so the log text differs from the method name.
+        /// The overridden method is spelled OnStatusSubmiting to match the base receiver, and the
+        /// logged name is spelled the same way.
         /// </summary>
         public override void OnStatusSubmiting(PSContextInfo contextInfo, StatusSubmitPreEventArgs e)
         {
             base.OnStatusSubmiting(contextInfo, e);
-            Helper.WriteOutput(contextInfo, e, CLASS_NAME, "OnStatusSubmitting");
+            Helper.WriteOutput(contextInfo, e, CLASS_NAME, "OnStatusSubmiting");
         }
 
         public override void OnStatusUpdated(PSContextInfo contextInfo, StatusUpdatePostEventArgs e)

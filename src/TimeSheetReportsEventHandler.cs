@@ -6,16 +6,12 @@ namespace PSIEventLogger
 {
     /// <summary>
     /// Logs timesheet events, both before and after each one, by calling the base receiver first
-    /// and then Helper.WriteOutput. The class name does not match the logged handler type below.
+    /// and then Helper.WriteOutput.
     /// </summary>
     public class TimeSheetReportsEventHandler : TimesheetEventReceiver
     {
 
-        /// <summary>
-        /// The logged handler type is "TimeSheetEventHandler", not this class's name, so log
-        /// entries will not match the type name TimeSheetReportsEventHandler.
-        /// </summary>
-        private const string CLASS_NAME = "TimeSheetEventHandler";
+        private const string CLASS_NAME = "TimeSheetReportsEventHandler";
 
         #region
 
